@@ -134,11 +134,11 @@ namespace ZaldeTor
             // dg_billingProd_CellContentClick tests for exactly that index, so any column added
             // before it would break deletion.
             DataGridViewLinkColumn linkCol = new DataGridViewLinkColumn();
+            dg_billingProd.Columns.Add(linkCol);
             linkCol.UseColumnTextForLinkValue = true;
             linkCol.DataPropertyName = "lnkColumn";  // DataPropertyName
             linkCol.LinkBehavior = LinkBehavior.SystemDefault;
             linkCol.Text = "DELETE";
-            dg_billingProd.Columns.Add(linkCol);
             // Bill totals are rebuilt from the grid. When the grid has no rows, every total is
             // reset to "0" so CalulateGtot and the save checks see numbers rather than stale
             // values.

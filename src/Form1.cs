@@ -16,11 +16,17 @@ namespace ZaldeTor
     public partial class Form1 : Form
     {
         private System.ComponentModel.IContainer components = null;
+        private SqlConnection Conn;
+        private string selectQueryString;
+        private DataTable dataTable;
+        private BindingSource bindingSource;
+        private SqlDataAdapter sqlDataAdapter;
+        private SqlCommandBuilder sqlCommandBuilder;
 
         public Form1()
         {
             InitializeComponent();
-            Conn = new SqlConnection("Server=203.0.113.10;user Id=<db-user>;password=<db-password>;Initial Catalog=db_GstBilling;");
+            Conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["db_GstBilling"].ConnectionString);
             menuStrip1.Renderer = new MyRenderer();
         }
 
@@ -509,7 +515,7 @@ namespace ZaldeTor
                             txt_costPrice.Text = drr["itmCost"].ToString();
                             txt_ItemRate.Text = drr["itmRate"].ToString();
                             txt_itmHSNcode.Text = drr["HSNCode"].ToString();
-                            cmb_itmTax.SelectedValue = drr["taxId"].ToString();
+                            cmb_itmTax.SelectedValue = drr["taxId"];
                         }
                         btn_ItemNew.Enabled = false;
                         btn_ItemEdit.Enabled = true;
@@ -562,7 +568,7 @@ namespace ZaldeTor
                             txt_ItemRate.Text = dr["itmRate"].ToString();
                             txt_itmHSNcode.Text = dr["HSNCode"].ToString();
 
-                            cmb_itmTax.SelectedValue = dr["taxId"].ToString();
+                            cmb_itmTax.SelectedValue = dr["taxId"];
                         }
                         btn_ItemNew.Enabled = false;
                         btn_ItemEdit.Enabled = true;
