@@ -549,9 +549,8 @@ namespace ZaldeTor
                 cmb_billTo.Text = dr["billTo"].ToString();
                 txt_BillNo.Text = dr["bno"].ToString();
                 txt_billacaYear.Text = dr["achYear"].ToString();
-                // Dates are set through Text, so they pass through string form and depend on the
-                // current culture.
-                dt_BillDate.Text = dr["bDate"].ToString();
+                // Dates are set through Value, straight from the stored dates.
+                dt_BillDate.Value = (DateTime)dr["bDate"];
                 cmb_billTaxPayable.Text = dr["isTaxRevCharge"].ToString();
                 txt_billCustCode.Text = dr["cCode"].ToString();
                 txt_billCustName.Text = dr["cname"].ToString();
@@ -578,7 +577,7 @@ namespace ZaldeTor
                 txt_TransportMode.Text = dr["modOftransport"].ToString();
                 txt_VechNo.Text = dr["vechNo"].ToString();
                 txt_SuppPlace.Text = dr["suppPlace"].ToString();
-                dtp_SuppDate.Text = dr["suppDate"].ToString();
+                dtp_SuppDate.Value = (DateTime)dr["suppDate"];
                 txt_billCgst.Text = dr["cgst"].ToString();
                 txt_billSgst.Text = dr["sgst"].ToString();
                 txt_billIgst.Text = dr["igst"].ToString();
