@@ -58,7 +58,7 @@ namespace CrystalDecisions.Windows.Forms
 
     public class CrystalReportViewer : UserControl
     {
-        private readonly Label parameters = new Label { Dock = DockStyle.Top, AutoSize = true };
+        private readonly Label parameters = new Label { Dock = DockStyle.Top, Height = 60 };
         private readonly DataGridView rows = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
         private object reportSource;
 
