@@ -409,7 +409,7 @@ namespace ZaldeTor
                         // outer catch, the button was never hidden.
                         btn_SendMail.Visible = false;
                         MailMessage mail = new MailMessage();
-                        SmtpClient SmtpServer = new SmtpClient("smtp.gmail.com");
+                        SmtpClient SmtpServer = new SmtpClient(System.Configuration.ConfigurationManager.AppSettings["SmtpHost"]);
                         mail.From = new MailAddress("backup.sender@mail.example");
                         mail.To.Add("backup.recipient@mail.example");
                         mail.Subject = "SOFTWARE BackUp on " + DateTime.Now.ToString("dd-MM-yy-HH-mm-ss tt");
