@@ -187,6 +187,8 @@ namespace ZaldeTor
                            masterToolStripMenuItem.Visible = true;
                            billToolStripMenuItem.Visible = true;
                            reportToolStripMenuItem.Visible = true;
+                           btn_diskBackup.Enabled = true;
+                           btn_SendMail.Enabled = true;
                            HideTabHeader();
                            tabControl.SelectedTab = tabBill;
                        }

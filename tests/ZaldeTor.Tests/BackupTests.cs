@@ -16,6 +16,14 @@ namespace ZaldeTor.Tests
         private const string MailBackup = @"d:\SW BACKUPS\MailBackUp\BillBackup.bak";
         private const string MailDir = "/var/tmp/zaldetor-smtp/mail";
 
+        [SetUp]
+        public void LogIn()
+        {
+            Set("txt_Password", "admin");
+            Do("btn_Login_Click");
+            Do("loginToolStripMenuItem_Click");
+        }
+
         [Test]
         public void DiskBackupWritesADumpOfTheDatabase()
         {

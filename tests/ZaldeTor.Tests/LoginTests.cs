@@ -21,6 +21,7 @@ namespace ZaldeTor.Tests
             Assert.That(Get<TabControl>("tabControl").SelectedTab, Is.SameAs(Get<TabPage>("tabTax")));
             Do("loginToolStripMenuItem_Click");
             Assert.That(Get<LinkLabel>("ll_chagePassword").Visible, Is.True);
+            Assert.That(Get<Button>("btn_diskBackup").Enabled && Get<Button>("btn_SendMail").Enabled, Is.True);
         }
 
         [Test]
@@ -31,6 +32,7 @@ namespace ZaldeTor.Tests
             Set("txt_Password", "");
             Assert.That(Says("btn_Login_Click"), Is.EqualTo(new[] { "Enter User Name and/or Password" }));
             Assert.That(Get<ToolStripMenuItem>("masterToolStripMenuItem").Available, Is.False);
+            Assert.That(Get<Button>("btn_diskBackup").Enabled || Get<Button>("btn_SendMail").Enabled, Is.False);
         }
 
         [Test]
