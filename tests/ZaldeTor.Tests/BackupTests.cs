@@ -9,7 +9,8 @@ namespace ZaldeTor.Tests
 {
     /// <summary>
     /// The Login tab's backup buttons. Their paths (d:\SW BACKUPS\...) are plain file names in
-    /// the working folder here.
+    /// the working folder here. The code backs up db_GstBilling by name, so the dumps are of the
+    /// program's database, not of the tests' own.
     /// </summary>
     public class BackupTests : FormTest
     {
@@ -25,17 +26,16 @@ namespace ZaldeTor.Tests
         }
 
         [Test]
-        public void DiskBackupWritesADumpOfTheDatabase()
+        public void DiskBackupWritesADumpOfTheProgramsDatabase()
         {
-            Db.Exec("insert into tb_tax(txName,txValue) values('GST28',28)");
             Assert.That(Says("btn_diskBackup_Click"), Is.EqualTo(new[] { @"Disk Backup Successfully Completed to d:\SW BACKUPS\Backup" }));
             string backup = Directory.GetFiles(Environment.CurrentDirectory)
                 .Where(f => Path.GetFileName(f).StartsWith(@"d:\SW BACKUPS\Backup\")).OrderBy(File.GetLastWriteTime).Last();
             string dump = File.ReadAllText(backup);
             File.Delete(backup);
+            Assert.That(dump, Does.Contain("USE `db_GstBilling`;"));
             Assert.That(dump, Does.Contain("CREATE TABLE `tb_invoiceBills`"));
-            Assert.That(dump, Does.Contain("'GST28',28.00"));
-            Assert.That(dump, Does.Contain("'2026-27'"));
+            Assert.That(dump, Does.Not.Contain("db_GstBilling_test"));
         }
 
         [Test]

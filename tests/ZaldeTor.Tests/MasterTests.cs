@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -104,6 +105,27 @@ namespace ZaldeTor.Tests
             Assert.That(Says("btn_CustDel_Click"), Is.EqualTo(new[] { "Customer Deleted" }));
             Set("txt_CustName", "C001");
             Assert.That(Ui.Messages(() => Enter("txt_CustName_KeyUp")), Is.EqualTo(new[] { "No Customer Found !!!" }));
+        }
+
+        [Test]
+        public void TaxListDrawsItsRowsTextOnceStyled()
+        {
+            Do("taxToolStripMenuItem1_Click");
+            Application.DoEvents();
+            AddTax("GST18", "18");
+            AddTax("GST5", "5");
+            Do("btn_TaxCancel_Click");
+            DataGridView list = Get<DataGridView>("dg_Tax");
+            Rectangle cell = list.GetCellDisplayRectangle(0, 1, false);
+            using (Bitmap shot = new Bitmap(list.Width, list.Height))
+            {
+                list.DrawToBitmap(shot, new Rectangle(Point.Empty, list.Size));
+                int ink = 0;
+                for (int x = cell.Left; x < cell.Right; x++)
+                    for (int y = cell.Top; y < cell.Bottom; y++)
+                        if (shot.GetPixel(x, y).GetBrightness() < 0.4f) ink++;
+                Assert.That(ink, Is.GreaterThan(20), "GST5 is drawn in its row");
+            }
         }
 
         private void AddTax(string name, string value)

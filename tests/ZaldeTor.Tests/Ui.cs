@@ -13,8 +13,9 @@ using NUnit.Framework;
 namespace ZaldeTor.Tests
 {
     /// <summary>
-    /// Each test starts from a fresh database (one financial year, the admin login) and a shown
-    /// main window, and drives the window's own handlers.
+    /// Each test starts from a fresh database of the tests' own (db_GstBilling_test, named in
+    /// the tests' App.config: one financial year, the admin login) and a shown main window, and
+    /// drives the window's own handlers.
     /// </summary>
     public abstract class FormTest
     {
