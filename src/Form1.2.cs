@@ -144,9 +144,8 @@ namespace ZaldeTor
             }
             catch (Exception)
             {
-                // ExecQuery is taken to leave Conn open when it throws, so it is closed here
-                // before the next query. The message assumes the failure came from a duplicate
-                // customer code.
+                // ExecQuery closes Conn itself when it throws, so this Close does nothing. The
+                // message assumes the failure came from a duplicate customer code.
                 Conn.Close();
                 MessageBox.Show("Customer Code Already Exist.", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -496,10 +495,10 @@ namespace ZaldeTor
 
             decimal totDiscC = 0;
 
-            if (txt_pDisc.Text != string.Empty)
+            if (txt_pDisc.Text != string.Empty && Convert.ToDecimal(txt_ptotPrice.Text) != 0)
             {
                 // This works the other way, giving the percent from the amount. Example: 50 off
-                // 1000 gives 5.00. A line total of 0 makes this throw DivideByZeroException.
+                // 1000 gives 5.00. With a line total of 0 the percent is left as it is.
                 totDiscC = Convert.ToDecimal(txt_itmDiscAmt.Text) * Convert.ToDecimal(100) / Convert.ToDecimal(txt_ptotPrice.Text);
 
                 txt_pDisc.Text = Math.Round(totDiscC, 2).ToString();
@@ -531,7 +530,7 @@ namespace ZaldeTor
                 if (btn_billNew.Enabled == false)
                 {
                     if (txt_billitemCode.Text != string.Empty && txt_pQty.Text != string.Empty && txt_uPrice.Text != string.Empty &&
-                        txt_pDisc.Text != string.Empty && txt_itmDiscAmt.Text != string.Empty)
+                        txt_pDisc.Text != string.Empty && txt_itmDiscAmt.Text != string.Empty && txt_ptotPrice.Text != string.Empty)
                     {
                         // Bill To is locked once the first line is added, so that every line on
                         // the bill keeps the same tax split.
@@ -608,9 +607,15 @@ namespace ZaldeTor
                                 insertCmd.Parameters.AddWithValue("@igstper", taxPer);
                                 insertCmd.Parameters.AddWithValue("@igstAmt", taxAmt);
                             }
-                            insertCmd.ExecuteNonQuery();
+                            try
+                            {
+                                insertCmd.ExecuteNonQuery();
+                            }
+                            finally
+                            {
+                                Conn.Close();
+                            }
                         }
-                        Conn.Close();
 
 
                         ClearProd();

@@ -367,8 +367,8 @@ namespace ZaldeTor
             finally
             {
                 if (comm != null) { comm.Dispose(); }
+                Conn.Close();
             }
-            Conn.Close();
             // Each item is inserted with its own open and close of the connection. Column
             // positions follow the layout set in BinditemGridTemplate.
             foreach (DataGridViewRow row in this.dg_billingProd.Rows)
@@ -405,8 +405,8 @@ namespace ZaldeTor
                     finally
                     {
                         if (comm != null) { comm.Dispose(); }
+                        Conn.Close();
                     }
-                    Conn.Close();
                 }
             }
         }
@@ -439,7 +439,10 @@ namespace ZaldeTor
             {
                 // DeleteBill uses the bill number and year currently in the text boxes, so
                 // changing either before Edit targets a different bill.
-                this.DeleteBill();
+                if (!this.DeleteBill())
+                {
+                    return;
+                }
                 this.InsertBill();
                 MessageBox.Show("Bill Updated", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 btn_BillPrint_Click_1(sender, e);
@@ -455,15 +458,19 @@ namespace ZaldeTor
             DialogResult dr = MessageBox.Show("Are You Sure Want To Delete ?", "Information", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
             if (dr == DialogResult.OK)
             {
-                this.DeleteBill();
+                if (!this.DeleteBill())
+                {
+                    return;
+                }
                 this.LoadBillCtrl();
                 MessageBox.Show("Bill Deleted", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
         /// <summary>
         /// Removes a bill's items first and then its header, matching on both achYear and bno.
+        /// Returns false when the delete failed.
         /// </summary>
-        private void DeleteBill()
+        private bool DeleteBill()
         {
             try
             {
@@ -480,10 +487,12 @@ namespace ZaldeTor
                     comm.Parameters.AddWithValue("@bno", txt_BillNo.Text);
                     comm.ExecuteNonQuery();
                 }
+                return true;
             }
             catch (Exception)
             {
                 MessageBox.Show("Unable to Edit or Delete \n Customer Name is Changed", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
             finally
             {

@@ -247,8 +247,14 @@ namespace ZaldeTor
                 Conn.Open();
                 // This does not check how many rows changed. If the yid no longer exists, the
                 // update changes nothing and still reports success.
-                objCmd.ExecuteNonQuery();
-                Conn.Close();
+                try
+                {
+                    objCmd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    Conn.Close();
+                }
                 LoadAchYear();
                 MessageBox.Show("Financial Year updated", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -269,8 +275,14 @@ namespace ZaldeTor
                 Conn.Open();
                 // This runs without asking for confirmation. Any rows elsewhere that refer to this
                 // yid are left to the database's own constraints.
-                objCmd.ExecuteNonQuery();
-                Conn.Close();
+                try
+                {
+                    objCmd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    Conn.Close();
+                }
                 LoadAchYear();
                 MessageBox.Show("Financial Year Deleted", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -401,6 +413,7 @@ namespace ZaldeTor
                     SqlCommand backup = new SqlCommand(selectQueryString, Conn);
                     backup.ExecuteNonQuery();
                     Conn.Close();
+                    MailMessage mail = new MailMessage();
                     try
                     {
                         MessageBox.Show("Please Wait till you backup attached and another alert Shows", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -408,16 +421,14 @@ namespace ZaldeTor
                         // and the inner catch show it again. If an exception reaches only the
                         // outer catch, the button was never hidden.
                         btn_SendMail.Visible = false;
-                        MailMessage mail = new MailMessage();
                         SmtpClient SmtpServer = new SmtpClient(System.Configuration.ConfigurationManager.AppSettings["SmtpHost"]);
                         mail.From = new MailAddress("backup.sender@mail.example");
                         mail.To.Add("backup.recipient@mail.example");
                         mail.Subject = "SOFTWARE BackUp on " + DateTime.Now.ToString("dd-MM-yy-HH-mm-ss tt");
                         mail.Body = "This Mail Contains Backup file of  SOFTWARE Database Backup taken on " + DateTime.Now.ToString("dd-MM-yy-HH-mm-ss tt");
 
-                        // The attachment keeps the file open until the message is disposed.
-                        // Dispose is called only after a good send, and only then does the later
-                        // File.Delete run against a closed file.
+                        // The attachment keeps the file open until the message is disposed, which
+                        // both the success path and the inner catch do before File.Delete.
                         Attachment attach = new Attachment(@"d:\SW BACKUPS\MailBackUp\BillBackup.bak");
                         mail.Attachments.Add(attach);
                         SmtpServer.Port = 587;
@@ -441,6 +452,7 @@ namespace ZaldeTor
                         // The connection was already closed after the backup. Calling Close on a
                         // closed SqlConnection does nothing.
                         Conn.Close();
+                        mail.Dispose();
                         System.IO.File.Delete(@"d:\SW BACKUPS\MailBackUp\BillBackup.bak");
                         btn_SendMail.Visible = true;
                         MessageBox.Show("Error Occurred While Sending... \n please Check Your Internet Connection " + e1, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -448,7 +460,7 @@ namespace ZaldeTor
                     }
 
             }
-            catch (Exception eb) { MessageBox.Show("Unable to Backup Your database", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception eb) { Conn.Close(); MessageBox.Show("Unable to Backup Your database", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
 
         }
 

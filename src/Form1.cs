@@ -94,12 +94,18 @@ namespace ZaldeTor
 
 
             Conn.Open();
-            sqlDataAdapter = new SqlDataAdapter(selectQueryString, Conn);
-            sqlDataAdapter.SelectCommand.Parameters.AddRange(parameters);
-            sqlCommandBuilder = new SqlCommandBuilder(sqlDataAdapter);
-            dataTable = new DataTable();
-            sqlDataAdapter.Fill(dataTable);
-            Conn.Close();
+            try
+            {
+                sqlDataAdapter = new SqlDataAdapter(selectQueryString, Conn);
+                sqlDataAdapter.SelectCommand.Parameters.AddRange(parameters);
+                sqlCommandBuilder = new SqlCommandBuilder(sqlDataAdapter);
+                dataTable = new DataTable();
+                sqlDataAdapter.Fill(dataTable);
+            }
+            finally
+            {
+                Conn.Close();
+            }
         }
         //double Validation-- up to three digits after dot
         private void Validatenowitdot(object sender, KeyPressEventArgs e)
@@ -129,7 +135,7 @@ namespace ZaldeTor
                 string[] parts = s.Split('.');
                 if (parts.Length > 1)
                 {
-                    if ((parts[1].Length > 3 || parts.Length > 3))
+                    if ((parts[1].Length > 3 || parts.Length > 2))
                     {
                         e.Handled = true;
                     }
@@ -527,7 +533,7 @@ namespace ZaldeTor
                     else
                     {
                         MessageBox.Show("No Item Found !!!", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                        txt_CustName.Focus();
+                        txt_ItemCode.Focus();
                     }
                 }
             }
@@ -580,7 +586,7 @@ namespace ZaldeTor
                     else
                     {
                         MessageBox.Show("No Item Found !!!", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                        txt_CustName.Focus();
+                        txt_ItemCode.Focus();
                     }
                 }
             }

@@ -71,6 +71,25 @@ namespace ZaldeTor.Tests
             }
         }
 
+        [Test]
+        public void AMailBackupThatCannotBeWrittenLeavesDiskBackupWorking()
+        {
+            Directory.CreateDirectory(MailBackup);
+            try
+            {
+                Assert.That(Says("btn_SendMail_Click"), Is.EqualTo(new[] { "Unable to Backup Your database" }));
+            }
+            finally
+            {
+                Directory.Delete(MailBackup);
+            }
+            Assert.That(Says("btn_diskBackup_Click"), Is.EqualTo(new[] { @"Disk Backup Successfully Completed to d:\SW BACKUPS\Backup" }));
+            foreach (string backup in Directory.GetFiles(Environment.CurrentDirectory).Where(f => Path.GetFileName(f).StartsWith(@"d:\SW BACKUPS\Backup\")))
+            {
+                File.Delete(backup);
+            }
+        }
+
         private static void Smtp(string command)
         {
             string script = Path.Combine(TestContext.CurrentContext.TestDirectory, "../../../../../stubs/smtp/smtp.sh");

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
@@ -71,6 +72,39 @@ namespace ZaldeTor.Tests
             Set("txt_billitemCode", "NOPE");
             Assert.That(Ui.Messages(() => Enter("txt_prdName_KeyUp")), Is.EqualTo(new[] { "No Items Found !!!" }));
             Assert.That(Text("txt_billitemCode"), Is.Empty);
+        }
+
+        [Test]
+        public void ALineWithoutItsTotalIsNotAdded()
+        {
+            NewBill("C001");
+            Set("txt_billitemCode", "P100");
+            Enter("txt_prdName_KeyUp");
+            Set("txt_pQty", "2");
+            Assert.That(Says("btn_addProd_Click"), Is.EqualTo(new[] { "Enter all Fields !!! \n Description(Optional)" }));
+            Enter("txt_itmDiscAmt_KeyUp");
+            Assert.That(Text("txt_pDisc"), Is.EqualTo("0"));
+            Assert.That(Get<DataGridView>("dg_billingProd").Rows.Count, Is.EqualTo(0));
+        }
+
+        [Test]
+        public void ALineOrBillTheDatabaseRefusesLeavesTheBillWorking()
+        {
+            NewBill("C001");
+            Set("txt_billitemCode", "P100");
+            Enter("txt_prdName_KeyUp");
+            Set("txt_pQty", "1");
+            Enter("txt_pQty_KeyUp");
+            Set("txt_pDesc", new string('x', 201));
+            Assert.That(() => Do("btn_addProd_Click"), Throws.InstanceOf<TargetInvocationException>());
+            AddLine("P200", "1", "0");
+
+            Set("txt_billNote", new string('x', 501));
+            Assert.That(() => Do("btn_BillSave_Click"), Throws.InstanceOf<TargetInvocationException>());
+            Assert.That(Db.Scalar("select count(*) from tb_invoiceBills"), Is.EqualTo(0));
+            Set("txt_billNote", "");
+            Assert.That(Says("btn_BillSave_Click"), Is.EqualTo(new[] { "Bill Added" }));
+            Assert.That(Db.Scalar("select count(*) from tb_invoiceItem"), Is.EqualTo(1));
         }
 
         [Test]

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -105,6 +106,25 @@ namespace ZaldeTor.Tests
             Assert.That(Says("btn_CustDel_Click"), Is.EqualTo(new[] { "Customer Deleted" }));
             Set("txt_CustName", "C001");
             Assert.That(Ui.Messages(() => Enter("txt_CustName_KeyUp")), Is.EqualTo(new[] { "No Customer Found !!!" }));
+        }
+
+        [Test]
+        public void EditToANameInUseFailsAndTheListsStillLoad()
+        {
+            Db.Exec("insert into tb_academicYear(achYear) values('2027-28')");
+            Do("btn_acCanc_Click");
+            ClickRow("dg_achYear", "dg_achYear_CellClick", 1);
+            Set("txt_acaYear", "2026-27");
+            Assert.That(() => Do("btn_acEdit_Click"), Throws.InstanceOf<TargetInvocationException>());
+            Do("btn_acCanc_Click");
+
+            AddTax("GST18", "18");
+            AddTax("GST5", "5");
+            Enter("txt_TaxName_KeyUp");
+            Set("txt_TaxName", "GST18");
+            Assert.That(() => Do("btn_TaxEdit_Click"), Throws.InstanceOf<TargetInvocationException>());
+            Do("btn_TaxCancel_Click");
+            Assert.That(Db.Scalar("select count(*) from tb_tax where txName='GST5'"), Is.EqualTo(1));
         }
 
         [Test]
