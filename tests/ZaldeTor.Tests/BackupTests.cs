@@ -29,8 +29,7 @@ namespace ZaldeTor.Tests
         public void DiskBackupWritesADumpOfTheProgramsDatabase()
         {
             Assert.That(Says("btn_diskBackup_Click"), Is.EqualTo(new[] { @"Disk Backup Successfully Completed to d:\SW BACKUPS\Backup" }));
-            string backup = Directory.GetFiles(Environment.CurrentDirectory)
-                .Where(f => Path.GetFileName(f).StartsWith(@"d:\SW BACKUPS\Backup\")).OrderBy(File.GetLastWriteTime).Last();
+            string backup = DiskBackups().OrderBy(File.GetLastWriteTime).Last();
             string dump = File.ReadAllText(backup);
             File.Delete(backup);
             Assert.That(dump, Does.Contain("USE `db_GstBilling`;"));
@@ -84,10 +83,16 @@ namespace ZaldeTor.Tests
                 Directory.Delete(MailBackup);
             }
             Assert.That(Says("btn_diskBackup_Click"), Is.EqualTo(new[] { @"Disk Backup Successfully Completed to d:\SW BACKUPS\Backup" }));
-            foreach (string backup in Directory.GetFiles(Environment.CurrentDirectory).Where(f => Path.GetFileName(f).StartsWith(@"d:\SW BACKUPS\Backup\")))
+            foreach (string backup in DiskBackups())
             {
                 File.Delete(backup);
             }
+        }
+
+        /// <summary>The disk backups in the working folder.</summary>
+        private static string[] DiskBackups()
+        {
+            return Directory.GetFiles(Environment.CurrentDirectory).Where(f => Path.GetFileName(f).StartsWith(@"d:\SW BACKUPS\Backup\")).ToArray();
         }
 
         private static void Smtp(string command)
